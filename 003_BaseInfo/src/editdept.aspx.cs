@@ -1,0 +1,34 @@
+using System;
+using System.Configuration;
+
+
+using System.Linq;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+
+using System.Web.UI.WebControls.WebParts;
+using System.Data.SqlClient;
+public partial class BaseInfo_editdept : System.Web.UI.Page
+{
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        Session["boss"] = Profile.selectboss;
+    }
+    protected void GridView1_RowDeleting(object sender, System.Web.UI.WebControls.GridViewDeleteEventArgs e)
+    {
+        Label1.Text = GridView1.Rows[e.RowIndex].Cells[1].Text.Trim();
+        string str = ConfigurationManager.ConnectionStrings["Sql_OAConnectionString"].ConnectionString;
+        SqlConnection conn = new SqlConnection(str);
+        SqlCommand comm = new SqlCommand("delete from dept where  deptName=@deptName", conn);
+        comm.Parameters.AddWithValue("deptName", Label1.Text);
+        conn.Open();
+        comm.ExecuteNonQuery();
+        conn.Close();
+    }
+    protected void GridView1_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        
+    }
+}

@@ -1,0 +1,62 @@
+using System;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Data.SqlClient;
+public partial class BaseInfo_updateEmployee : System.Web.UI.Page
+{
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        Session["boss"] = Profile.selectboss;
+        string id = Request.QueryString["id"];
+        Label2.Text = id;
+    }
+    protected void SqlDataSource1_Updated(object sender, System.Web.UI.WebControls.SqlDataSourceStatusEventArgs e)
+    {
+        string str = "编辑成功";
+        Response.Write("<script>alert('" + str + "');window.location='editEmployee.aspx';</script>");
+    }
+    protected void SqlDataSource1_Updating(object sender, System.Web.UI.WebControls.SqlDataSourceCommandEventArgs e)
+    {
+        SqlCommand comm = new SqlCommand();
+        TextBox texty = (TextBox)Employeepage.Rows[0].Cells[1].FindControl("TextBox1");
+        string name= (string)(texty.Text);
+
+        RadioButton newsex = (RadioButton)Employeepage.Rows[0].Cells[1].FindControl("RadioButton1");
+        string newsex1 = newsex.Text;
+        string newsex2 = (string)newsex1;
+        TextBox textrs = (TextBox)Employeepage.Rows[0].Cells[2].FindControl("TextBox2");
+        string newlearn = (string)(textrs.Text);
+
+        TextBox textrm = (TextBox)Employeepage.Rows[0].Cells[3].FindControl("TextBox3");
+        string newpost = (string)(textrm.Text);
+
+        TextBox textsx = (TextBox)Employeepage.Rows[0].Cells[5].FindControl("TextBox5");
+        string newjob = (string)(textsx.Text);
+
+        TextBox textlxdh = (TextBox)Employeepage.Rows[0].Cells[6].FindControl("TextBox6");
+        string newtel = (string)(textlxdh.Text);
+
+        TextBox textlxdz = (TextBox)Employeepage.Rows[0].Cells[7].FindControl("TextBox7");
+        string newaddress = (string)(textlxdz.Text);
+
+        RadioButton newzz = (RadioButton)Employeepage.Rows[0].Cells[8].FindControl("RadioButton3");
+        string newzz1 = newzz.Text;
+        string newzz2 = (string)newzz1;
+
+        comm.CommandText = "update employee set name=@name,sex=@newsex,learn=@newlearn,post=@newpost,state=@newzz,tel=@newtel,job=@newjob,address=@newaddress where ID=@Label2";
+        SqlDataSource1.UpdateCommand = comm.CommandText;
+        SqlDataSource1.UpdateParameters.Clear();
+        SqlDataSource1.UpdateParameters.Add("name", name);
+        SqlDataSource1.UpdateParameters.Add("newsex", newsex2);
+        SqlDataSource1.UpdateParameters.Add("newlearn", newlearn);
+        SqlDataSource1.UpdateParameters.Add("newpost", newpost);
+        SqlDataSource1.UpdateParameters.Add("newzz", newzz2);
+        SqlDataSource1.UpdateParameters.Add("newtel", newtel);
+        SqlDataSource1.UpdateParameters.Add("newjob", newjob);
+        SqlDataSource1.UpdateParameters.Add("newaddress", newaddress);
+    }
+}

@@ -1,0 +1,81 @@
+using System;
+using System.Data;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Data.Common;
+
+
+public partial class _Default : System.Web.UI.Page
+{
+    //表名
+    protected string tableName = "employee";
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        string passwd, pass, id, passwdid, passwdname;
+
+        DataRow thisRow;
+
+        DataView myView = getTheData(tableName, "ID");// 调用自定义函数，获得已登录人员的全部信息
+
+        idget();//读取传递而来的id
+        id = Convert.ToString(Session["id"]);
+
+        showdata(id, TextBox1, TextBox2);
+        passwdid = TextBox1.Text.Trim();
+        passwd = TextBox2.Text.Trim();
+
+        myView.RowFilter = "ID=" + passwdid;//筛选数据
+
+
+        if (myView.Count > 0)
+        {
+            thisRow = myView[0].Row;
+            passwdname = thisRow["name"].ToString();
+            pass = thisRow["passwd"].ToString();
+
+            TextBox1.Text = passwdname;//设置TextBox1
+
+            if (passwd == pass)//验证口令序列
+            {
+                Response.Redirect("passwdequal.aspx");//返回口令匹配正确消息
+            }
+            else
+            {
+                Response.Redirect("passwdwrong.aspx");//返回口令匹配错误消息
+            }
+
+        }
+
+
+    }//判断口令
+
+    //从cookie中取出id初始化
+    public void idget()
+    {
+        if (Request.Cookies["ID"] == null)
+            Response.Redirect("Default.aspx");
+        else
+            Session["id"] = Request.Cookies["ID"].Value;
+    }
+
+    protected void Button1_Click(object sender, EventArgs e)
+    {
+        Page_Load(sender, e);
+    }//确认按钮处理
+
+    protected void Button2_Click(object sender, EventArgs e)
+    {
+        Response.Redirect("welcomeHome.aspx");
+        TextBox2.Text = "";
+    }//取消按钮处理
+
+    protected void TextBox1_TextChanged(object sender, EventArgs e)
+    {
+
+    }
+
+}
