@@ -7,6 +7,8 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Data.Common;
+using System.Data.SqlClient;
+using System.Configuration;
 
 
 public partial class _Default : System.Web.UI.Page
@@ -76,6 +78,24 @@ public partial class _Default : System.Web.UI.Page
     protected void TextBox1_TextChanged(object sender, EventArgs e)
     {
 
+    }
+
+    //读取整张表，按关键字段排序
+    protected DataView getTheData(string table, string keyColumn)
+    {
+        string str = ConfigurationManager.ConnectionStrings["Sql_OAConnectionString5"].ConnectionString;
+        SqlDataAdapter sda = new SqlDataAdapter("select * from [" + table + "]", str);
+        DataSet ds = new DataSet();
+        sda.Fill(ds, table);
+        DataView view = ds.Tables[table].DefaultView;
+        view.Sort = keyColumn;
+        return view;
+    }
+
+    //在第一个文本框中显示id，第二个文本框保留输入的口令
+    protected void showdata(string id, TextBox idBox, TextBox passwdBox)
+    {
+        idBox.Text = id;
     }
 
 }

@@ -65,7 +65,7 @@ public partial class BaseInfo_updateDept : System.Web.UI.Page
         }
         else
         {
-            GridView1.Columns[4].Visible = false;
+            GridView1.Columns[3].Visible = false;
             this.Page.RegisterStartupScript("b", "<Script Language='JavaScript'>alert('该部门中尚有成员，无法删除此部门。')</script>");
         }
     }

@@ -58,5 +58,11 @@ public partial class BaseInfo_updateEmployee : System.Web.UI.Page
         SqlDataSource1.UpdateParameters.Add("newtel", newtel);
         SqlDataSource1.UpdateParameters.Add("newjob", newjob);
         SqlDataSource1.UpdateParameters.Add("newaddress", newaddress);
+        SqlDataSource1.UpdateParameters.Add("Label2", Label2.Text);
+        // The data source built its command before raising Updating: hand the statement and values to it.
+        e.Command.CommandText = comm.CommandText;
+        e.Command.Parameters.Clear();
+        foreach (Parameter p in SqlDataSource1.UpdateParameters)
+            e.Command.Parameters.Add(new SqlParameter("@" + p.Name, p.DefaultValue));
     }
 }

@@ -13,9 +13,9 @@ public partial class mailManage_mailList : System.Web.UI.Page
     protected void Page_Load(object sender, EventArgs e)
     {
         string sql = "";
-       // Only the presence of "id" in the request matters, not its value: present lists received
+       // Only the presence of "id" in the query string matters, not its value: present lists received
        // mail, absent lists sent mail.
-       if (Request["id"]!=null)
+       if (Request.QueryString["id"]!=null)
             sql = "select * from [mail] where mailAccepter='" + Quote(Convert.ToString(Session["loginName"])) + "'";
         else
             sql = "select * from [mail] where mailSender='" + Quote(Convert.ToString(Session["loginName"])) + "'";
@@ -33,7 +33,7 @@ public partial class mailManage_mailList : System.Web.UI.Page
         string sql;
         // This rebuilds the same query as Page_Load so the grid shows the rows left after the
         // delete.
-        if (Request["id"] != null)
+        if (Request.QueryString["id"] != null)
             sql = "select * from [mail] where mailAccepter='" + Quote(Convert.ToString(Session["loginName"])) + "'";
         else
             sql = "select * from [mail] where mailSender='" + Quote(Convert.ToString(Session["loginName"])) + "'";
