@@ -21,7 +21,7 @@ trap 'exit 130' INT TERM
 
 python3 stubs/sqlserver.py --db "$DB" >"$RUN/logs/sqlserver.log" 2>&1 &
 pids+=($!)
-NTLM_USER_FILE=$ROOT/stubs/ntlm-user MONO_IOMAP=all fastcgi-mono-server4 \
+NTLM_USER_FILE=$ROOT/stubs/ntlm-user fastcgi-mono-server4 \
     /applications=/:"$ROOT/OA/" /socket=tcp:127.0.0.1:$FASTCGI >"$RUN/logs/fastcgi.log" 2>&1 &
 pids+=($!)
 sed -e "s/@PORT@/$PORT/" -e "s/@FASTCGI@/$FASTCGI/" nginx.conf >"$RUN/nginx.conf"

@@ -16,7 +16,7 @@
                     <asp:GridView ID="GridView1" runat="server" AutoGenerateColumns="False" CellPadding="4"
                         Width="756px" BackColor="White" BorderColor="#3366CC" BorderStyle="None" BorderWidth="1px"
                         PageSize="15" AllowPaging="True" OnRowDeleting="GridView1_RowDeleting"
-                        OnPageIndexChanging="GridView1_PageIndexChanging">
+                        OnPageIndexChanging="GridView1_PageIndexChanging" DataSourceID="SqlDataSource1" DataKeyNames="ID">
                         <FooterStyle BackColor="#99CCCC" ForeColor="#003399" />
                         <Columns>
                             <asp:BoundField DataField="ID" HeaderText="ID" />
@@ -58,6 +58,9 @@
                         <PagerSettings FirstPageText="第一页" LastPageText="最后一页" Mode="NextPreviousFirstLast"
                             NextPageText="下一页" PreviousPageText="上一页" />
                     </asp:GridView>
+                    <asp:SqlDataSource ID="SqlDataSource1" runat="server" ConnectionString="<%$ ConnectionStrings:Sql_OAConnectionString %>"
+                        SelectCommand="SELECT * FROM [employee]" DeleteCommand="DELETE FROM [employee] WHERE [ID] = @ID"></asp:SqlDataSource>
+                    <asp:Label ID="Label1" runat="server" Visible="False"></asp:Label>
                 </td>
             </tr>
         </table>

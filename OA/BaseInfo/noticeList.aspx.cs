@@ -20,9 +20,10 @@ public partial class BaseInfo_noticeList : System.Web.UI.Page
             Response.Write("<Script>window.opener=null;window.open('','_self');window.close();</Script>");
             Response.End();
         }
-        // Runs on every request, postbacks included, so delete reads keys from this load's
-        // binding.
-        PageInitial();
+        // Bind only on first load: rebinding before a postback event would drop the clicked
+        // button; DataKeys come back from view state, and a delete rebinds itself.
+        if (!IsPostBack)
+            PageInitial();
     }
 
     public void PageInitial()

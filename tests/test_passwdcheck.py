@@ -1,0 +1,22 @@
+import requests
+
+from conftest import URL, get, postback
+
+
+def test_right_and_wrong_password(user):
+    page = get(user, "/passwdcheck.aspx")
+    assert postback(user, page, Button1="login", TextBox2="admin").url == URL + "/passwdequal.aspx"
+    page = get(user, "/passwdcheck.aspx")
+    assert postback(user, page, Button1="login", TextBox2="nope").url == URL + "/passwdwrong.aspx"
+
+
+def test_without_id_cookie_login_goes_to_default():
+    s = requests.Session()
+    page = get(s, "/passwdcheck.aspx")
+    r = postback(s, page, Button1="login", TextBox2="admin")
+    assert r.history[0].headers["Location"].endswith("/Default.aspx")
+
+
+def test_cancel_goes_to_welcome(user):
+    page = get(user, "/passwdcheck.aspx")
+    assert postback(user, page, Button2="cancel").url == URL + "/welcomeHome.aspx"
