@@ -28,8 +28,7 @@ COLLATION = bytes([0x09, 0x04, 0xD0, 0x00, 0x34])  # Latin1_General_CI_AS
 # Tables of the stand-in's own, for the profile provider's stored procedures.
 OWN_SCHEMA = """
 CREATE TABLE IF NOT EXISTS aspnet_SchemaVersions (Feature TEXT, CompatibleSchemaVersion TEXT);
-INSERT INTO aspnet_SchemaVersions SELECT 'common', '1' WHERE NOT EXISTS (SELECT 1 FROM aspnet_SchemaVersions);
-INSERT INTO aspnet_SchemaVersions SELECT 'profile', '1' WHERE (SELECT count(*) FROM aspnet_SchemaVersions) = 1;
+INSERT INTO aspnet_SchemaVersions SELECT 'profile', '1' WHERE NOT EXISTS (SELECT 1 FROM aspnet_SchemaVersions);
 CREATE TABLE IF NOT EXISTS aspnet_Profile (ApplicationName TEXT, UserName TEXT, PropertyNames TEXT,
     PropertyValuesString TEXT, PropertyValuesBinary BLOB, LastUpdatedDate DATETIME);
 """
