@@ -59,3 +59,14 @@ def test_clear_button_empties_title_and_content(user):
     r = postback(user, page, Button2="清　空", ddlName="admin", TextBox1="draft title", TextBox2="draft body")
     assert "draft title" not in r.text and "draft body" not in r.text
     assert re.search(r'name="TextBox1"[^>]*value="draft', r.text) is None
+
+
+def test_refused_send_says_network_failure(user):
+    with db() as c:
+        c.execute("CREATE TRIGGER refuse_mail BEFORE INSERT ON mail BEGIN SELECT RAISE(ABORT, 'refused'); END")
+    try:
+        r = send(user, "admin", "never stored")
+    finally:
+        with db() as c:
+            c.execute("DROP TRIGGER refuse_mail")
+    assert "网络故障，文件传送失败！" in r.text and "邮件发送成功" not in r.text
