@@ -1,5 +1,4 @@
 using System;
-using System.Configuration;
 using System.Web;
 using System.Web.UI;
 using System.Data.SqlClient;
@@ -15,8 +14,7 @@ public partial class Default2 : System.Web.UI.Page
             Response.Redirect("login.htm");
             return;
         }
-        string str = ConfigurationManager.ConnectionStrings["Sql_OAConnectionString"].ConnectionString;
-        SqlConnection conn = new SqlConnection(str);
+        SqlConnection conn = this.GetSqlConnection();
         SqlCommand comm = new SqlCommand("select ID from employee where name=@name and passwd=@passwd", conn);
         comm.Parameters.AddWithValue("name", name);
         comm.Parameters.AddWithValue("passwd", Request.Form["passwd"] ?? "");

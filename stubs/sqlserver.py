@@ -254,6 +254,7 @@ class Session(socketserver.BaseRequestHandler):
     def setup(self):
         self.conn = sqlite3.connect(self.db, timeout=30, isolation_level=None)
         self.packet_size = 4096
+        self.decls = self.declared_types()
 
     def finish(self):
         self.conn.close()
@@ -330,9 +331,8 @@ class Session(socketserver.BaseRequestHandler):
         # whatever AUTHENTICATE comes back (message type 0x11).
         at = sspi.find(b"NTLMSSP\x00")
         flags = struct.unpack_from("<I", sspi, at + 12)[0] if at >= 0 else 0x00000001
-        token = b"\xED" + struct.pack("<H", 0) + spnego_challenge(ntlm_challenge(flags))
-        token = token[:1] + struct.pack("<H", len(token) - 3) + token[3:]
-        self.send(token)
+        token = spnego_challenge(ntlm_challenge(flags))
+        self.send(struct.pack("<BH", 0xED, len(token)) + token)
 
     def login_ack(self):
         ack = struct.pack("<B", 1) + bytes([0x74, 0x00, 0x00, 0x04]) + b_varchar("Microsoft SQL Server")
@@ -355,7 +355,7 @@ class Session(socketserver.BaseRequestHandler):
                 if cur.description:
                     rows = cur.fetchall()
                     names = [d[0] for d in cur.description]
-                    out += result_set(names, self.declared_types(), rows) + done(token, more, 0xC1, len(rows))
+                    out += result_set(names, self.decls, rows) + done(token, more, 0xC1, len(rows))
                 else:
                     out += done(token, more, 0xC3, cur.rowcount)
             except (sqlite3.Error, ValueError, KeyError) as e:
