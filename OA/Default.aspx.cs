@@ -28,7 +28,7 @@ public partial class Default2 : System.Web.UI.Page
         }
         Session["name"] = name;
         Session["loginName"] = name;
-        Response.Cookies["ID"].Value = id.ToString();
+        Session["loginID"] = id.ToString();
         Response.Redirect("welcomeHome.aspx");
     }
 }

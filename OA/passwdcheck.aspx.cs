@@ -55,13 +55,13 @@ public partial class _Default : System.Web.UI.Page
 
     }//判断口令
 
-    //从cookie中取出id初始化
+    //从会话中取出登录时记下的id初始化
     public void idget()
     {
-        if (Request.Cookies["ID"] == null)
+        if (Session["loginID"] == null)
             Response.Redirect("Default.aspx");
         else
-            Session["id"] = Request.Cookies["ID"].Value;
+            Session["id"] = Session["loginID"];
     }
 
     protected void Button1_Click(object sender, EventArgs e)

@@ -33,6 +33,12 @@ def sign_in(session, name="admin", passwd="admin"):
     return utf8(session.post(URL + "/Default.aspx", data={"name": name, "passwd": passwd}, timeout=TIMEOUT))
 
 
+def server_connections():
+    """The open connections to the SQL Server stand-in (port 1433): a pooled connection that is closed is reused."""
+    lines = [line.split() for name in ("/proc/net/tcp", "/proc/net/tcp6") for line in open(name).readlines()[1:]]
+    return sum(1 for f in lines if f[1].endswith(":0599") and f[3] == "01")
+
+
 def db():
     path = os.environ.get("SITE_DB", os.path.join(os.path.dirname(__file__), "..", "run", "Sql_OA.db"))
     return sqlite3.connect(path, isolation_level=None, timeout=30)

@@ -1,6 +1,6 @@
 import re
 
-from conftest import db, get, postback
+from conftest import db, get, postback, server_connections
 
 
 def dept_names():
@@ -28,12 +28,14 @@ def test_checkdept_lists_seven_departments_on_two_pages(user):
 def test_editdept_page_deletes_empty_department_and_keeps_one_with_members(user):
     add_dept("临时部")
     page = get(user, "/BaseInfo/EditDept.aspx")
+    connections = server_connections()
     r = postback(user, page, "GridView1", "Delete$%d" % dept_names().index("临时部"))
     assert "删除成功!" in r.text and "临时部" not in dept_names()
     page = get(user, "/BaseInfo/EditDept.aspx")
     r = postback(user, page, "GridView1", "Delete$%d" % dept_names().index("办公室"))
     assert r.status_code == 200 and "该部门中尚有成员" in r.text
     assert "办公室" in dept_names()
+    assert server_connections() <= connections
 
 
 def test_updatedept_saves_name_and_description(user):

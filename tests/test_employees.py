@@ -45,18 +45,29 @@ def test_upload_shows_in_image(user):
     assert get(user, "/upload/face.gif").content == b"GIF89a"
 
 
-def test_update_employee_saves_phone_and_address(user):
-    add(user, txtEName="赵六")
+def test_department_list_names_each_department_once(user):
+    with db() as c:
+        c.execute("INSERT INTO dept (deptName, memo) VALUES ('无人部', '')")
+    add(user, txtEName="孙八")  # a second member of 办公室
+    page = get(user, "/BaseInfo/addEmployee.aspx").text
+    options = re.findall(r'<option value="([^"]*)"', re.search(r'<select name="dlDept".*?</select>', page, re.S).group(0))
+    assert sorted(options) == sorted(row[0] for row in db().execute("SELECT deptName FROM dept"))
+
+
+def test_update_employee_saves_phone_address_and_chosen_sex(user):
+    add(user, txtEName="赵六", dlSex="男性")
     emp_id = db().execute("SELECT ID FROM employee WHERE name = '赵六'").fetchone()[0]
     page = get(user, "/BaseInfo/updateEmployee.aspx?id=%d" % emp_id)
     page = postback(user, page, "Employeepage", "Edit$0")
     fields = {name: html.unescape(value) for value, name in
               re.findall(r'value="([^"]*)" name="(Employeepage\$ctl02\$TextBox\d)"', page.text)}
-    fields.update({"Employeepage$ctl02$TextBox6": "021-11112222", "Employeepage$ctl02$TextBox7": "广州"})
+    fields.update(re.findall(r'name="(Employeepage\$ctl02\$\w+)" value="(\w+)" checked', page.text))
+    fields.update({"Employeepage$ctl02$TextBox6": "021-11112222", "Employeepage$ctl02$TextBox7": "广州",
+                   "Employeepage$ctl02$sex": "RadioButton2"})
     r = postback(user, page, "Employeepage$ctl02$ctl00", **fields)
     assert "编辑成功" in r.text
-    assert db().execute("SELECT name, sex, tel, address FROM employee WHERE ID = ?", (emp_id,)).fetchone() == \
-        ("赵六", "女性", "021-11112222", "广州")
+    assert db().execute("SELECT name, sex, tel, address, state FROM employee WHERE ID = ?", (emp_id,)).fetchone() == \
+        ("赵六", "女性", "021-11112222", "广州", "在职")
 
 
 def test_delete_from_edit_list_removes_employee(user):

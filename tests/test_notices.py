@@ -1,4 +1,4 @@
-from conftest import db, get, postback
+from conftest import db, get, postback, server_connections
 
 
 def add_notices():
@@ -24,8 +24,10 @@ def test_noticelist_shows_newest_first_with_date_and_encoded_title(user):
 def test_noticelist_delete_button_deletes_that_notice(user):
     add_notices()
     page = get(user, "/BaseInfo/noticeList.aspx")
+    connections = server_connections()
     r = postback(user, page, **{"DataList1$ctl00$btnDel": "删　除"})
     assert "删除成功！" in r.text and notices() == ["n1"]
+    assert server_connections() <= connections
     assert "older notice" in r.text and "newer" not in r.text
 
 

@@ -10,10 +10,14 @@ def test_right_and_wrong_password(user):
     assert postback(user, page, Button1="login", TextBox2="nope").url == URL + "/passwdwrong.aspx"
 
 
-def test_without_id_cookie_login_goes_to_default():
+def test_without_sign_in_login_goes_to_default(user):
     s = requests.Session()
     page = get(s, "/passwdcheck.aspx")
     r = postback(s, page, Button1="login", TextBox2="admin")
+    assert r.history[0].headers["Location"].endswith("/Default.aspx")
+    user.cookies.pop("ASP.NET_SessionId")  # the session ends; the browser keeps its other cookies
+    page = get(user, "/passwdcheck.aspx")
+    r = postback(user, page, Button1="login", TextBox2="admin")
     assert r.history[0].headers["Location"].endswith("/Default.aspx")
 
 

@@ -344,10 +344,8 @@ namespace ASP {
             @__ctrl.ID = "SqlDataSource2";
             @__ctrl.ConnectionString = "Data Source=.;Initial Catalog=Sql_OA;Integrated Security=True";
             @__ctrl.ProviderName = "System.Data.SqlClient";
-            // The query reads one row per employee and does not group or use DISTINCT. A
-            // department name therefore appears once for each employee already in it, and an empty
-            // employee table gives an empty list.
-            @__ctrl.SelectCommand = "SELECT [dept] FROM [employee]";
+            // One row per department, named "dept" for the list's text and value fields.
+            @__ctrl.SelectCommand = "SELECT [deptName] AS [dept] FROM [dept]";
             return @__ctrl;
         }
         

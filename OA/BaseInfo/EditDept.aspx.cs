@@ -56,7 +56,9 @@ public partial class BaseInfo_updateDept : System.Web.UI.Page
         // DataKeyNames="deptID" in the markup.
         cmdDel.Parameters.Add(new SqlParameter("@deptID",
             (int)GridView1.DataKeys[e.RowIndex].Value));
-        int a = cmdDel.ExecuteNonQuery();
+        int a;
+        try { a = cmdDel.ExecuteNonQuery(); }
+        finally { sqlc.Close(); }
         // Zero affected rows is reported as the department still having members.
         if (a > 0)
         {

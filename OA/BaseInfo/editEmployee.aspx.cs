@@ -21,8 +21,8 @@ public partial class BaseInfo_editEmployee : System.Web.UI.Page
         SqlCommand comm = new SqlCommand("delete from employee where  ID=@ID", conn);
         comm.Parameters.AddWithValue("ID", Label1.Text);
         conn.Open();
-        comm.ExecuteNonQuery();
-        conn.Close();
+        try { comm.ExecuteNonQuery(); }
+        finally { conn.Close(); }
     }
     protected void GridView1_PageIndexChanging(object sender, System.Web.UI.WebControls.GridViewPageEventArgs e)
     {

@@ -24,8 +24,8 @@ public partial class BaseInfo_editdept : System.Web.UI.Page
         SqlCommand comm = new SqlCommand("delete from dept where  deptName=@deptName", conn);
         comm.Parameters.AddWithValue("deptName", Label1.Text);
         conn.Open();
-        comm.ExecuteNonQuery();
-        conn.Close();
+        try { comm.ExecuteNonQuery(); }
+        finally { conn.Close(); }
     }
     protected void GridView1_SelectedIndexChanged(object sender, EventArgs e)
     {

@@ -50,7 +50,9 @@ public partial class BaseInfo_noticeList : System.Web.UI.Page
             SqlCommand cmdDel = new SqlCommand(DeleteCmd, sqlc);
             cmdDel.Parameters.Add(new SqlParameter("@noticeID",
                 (int)DataList1.DataKeys[e.Item.ItemIndex]));
-            int a = cmdDel.ExecuteNonQuery();
+            int a;
+            try { a = cmdDel.ExecuteNonQuery(); }
+            finally { sqlc.Close(); }
             // Zero rows, such as a notice already deleted, rebinds nothing and shows no message.
             if (a > 0)
             {

@@ -24,7 +24,7 @@ public partial class BaseInfo_noticelist : System.Web.UI.Page
         SqlCommand comm = new SqlCommand("delete from notice where  name=@name", conn);
         comm.Parameters.AddWithValue("name", Label1.Text);
         conn.Open();
-        comm.ExecuteNonQuery();
-        conn.Close();
+        try { comm.ExecuteNonQuery(); }
+        finally { conn.Close(); }
     }
 }

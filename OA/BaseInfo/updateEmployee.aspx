@@ -20,7 +20,8 @@
                     <ItemTemplate><%# Eval("name") %> <%# Eval("sex") %></ItemTemplate>
                     <EditItemTemplate>
                         <asp:TextBox ID="TextBox1" runat="server" CssClass="InputCss" Width="60px" Text='<%# Eval("name") %>'></asp:TextBox>
-                        <asp:RadioButton ID="RadioButton1" runat="server" Checked="True" Text='<%# Eval("sex") %>' />
+                        <asp:RadioButton ID="RadioButton1" runat="server" GroupName="sex" Text="男性" Checked='<%# "男性".Equals(Eval("sex")) %>' />
+                        <asp:RadioButton ID="RadioButton2" runat="server" GroupName="sex" Text="女性" Checked='<%# "女性".Equals(Eval("sex")) %>' />
                     </EditItemTemplate>
                 </asp:TemplateField>
                 <asp:TemplateField HeaderText="学历">
@@ -46,7 +47,10 @@
                 </asp:TemplateField>
                 <asp:TemplateField HeaderText="在职否">
                     <ItemTemplate><%# Eval("state") %></ItemTemplate>
-                    <EditItemTemplate><asp:RadioButton ID="RadioButton3" runat="server" Checked="True" Text='<%# Eval("state") %>' /></EditItemTemplate>
+                    <EditItemTemplate>
+                        <asp:RadioButton ID="RadioButton3" runat="server" GroupName="state" Text="在职" Checked='<%# "在职".Equals(Eval("state")) %>' />
+                        <asp:RadioButton ID="RadioButton4" runat="server" GroupName="state" Text="离职" Checked='<%# "离职".Equals(Eval("state")) %>' />
+                    </EditItemTemplate>
                 </asp:TemplateField>
             </Columns>
             <RowStyle BackColor="White" ForeColor="#003399" />

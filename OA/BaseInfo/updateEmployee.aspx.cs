@@ -12,12 +12,13 @@ public partial class BaseInfo_updateEmployee : System.Web.UI.Page
     {
         Session["boss"] = Profile.selectboss;
         string id = Request.QueryString["id"];
-        Label2.Text = id;
+        Label2.Text = Server.HtmlEncode(id);
     }
     protected void SqlDataSource1_Updated(object sender, System.Web.UI.WebControls.SqlDataSourceStatusEventArgs e)
     {
         string str = "编辑成功";
-        Response.Write("<script>alert('" + str + "');window.location='editEmployee.aspx';</script>");
+        if (e.AffectedRows > 0)
+            Response.Write("<script>alert('" + str + "');window.location='editEmployee.aspx';</script>");
     }
     protected void SqlDataSource1_Updating(object sender, System.Web.UI.WebControls.SqlDataSourceCommandEventArgs e)
     {
@@ -26,7 +27,7 @@ public partial class BaseInfo_updateEmployee : System.Web.UI.Page
         string name= (string)(texty.Text);
 
         RadioButton newsex = (RadioButton)Employeepage.Rows[0].Cells[1].FindControl("RadioButton1");
-        string newsex1 = newsex.Text;
+        string newsex1 = newsex.Checked ? newsex.Text : ((RadioButton)Employeepage.Rows[0].Cells[1].FindControl("RadioButton2")).Text;
         string newsex2 = (string)newsex1;
         TextBox textrs = (TextBox)Employeepage.Rows[0].Cells[2].FindControl("TextBox2");
         string newlearn = (string)(textrs.Text);
@@ -44,7 +45,7 @@ public partial class BaseInfo_updateEmployee : System.Web.UI.Page
         string newaddress = (string)(textlxdz.Text);
 
         RadioButton newzz = (RadioButton)Employeepage.Rows[0].Cells[8].FindControl("RadioButton3");
-        string newzz1 = newzz.Text;
+        string newzz1 = newzz.Checked ? newzz.Text : ((RadioButton)Employeepage.Rows[0].Cells[8].FindControl("RadioButton4")).Text;
         string newzz2 = (string)newzz1;
 
         comm.CommandText = "update employee set name=@name,sex=@newsex,learn=@newlearn,post=@newpost,state=@newzz,tel=@newtel,job=@newjob,address=@newaddress where ID=@Label2";
