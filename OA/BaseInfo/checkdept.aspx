@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="~/__code/_BaseInfo_checkdept.aspx.cs" Inherits="BaseInfo_checkdept" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeFile="checkdept.aspx.cs" Inherits="BaseInfo_checkdept" %>
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
 
