@@ -7,7 +7,7 @@ SOURCES = OA/Common/BaseClass.cs OA/Common/PageExtensions.cs \
 	OA/BaseInfo/EditDept.aspx.cs OA/BaseInfo/EditDept.aspx.designer.cs \
 	OA/BaseInfo/noticeList.aspx.cs OA/BaseInfo/noticeList.aspx.designer.cs \
 	OA/passwdcheck.aspx.cs OA/passwdcheck.aspx.designer.cs \
-	OA/BaseInfo/addEmployee.aspx.cs OA/BaseInfo/App_Web_wyrmwrkh.cs stubs/MobileControls.cs
+	OA/BaseInfo/addEmployee.aspx.cs OA/BaseInfo/addEmployee.aspx.generated.cs stubs/MobileControls.cs
 
 all: $(DLL)
 
