@@ -23,39 +23,37 @@ public partial class BaseInfo_updateEmployee : System.Web.UI.Page
     protected void SqlDataSource1_Updating(object sender, System.Web.UI.WebControls.SqlDataSourceCommandEventArgs e)
     {
         SqlCommand comm = new SqlCommand();
-        TextBox texty = (TextBox)Employeepage.Rows[0].Cells[1].FindControl("TextBox1");
-        string name= (string)(texty.Text);
+        TextBox nameBox = (TextBox)Employeepage.Rows[0].Cells[1].FindControl("TextBox1");
+        string name = nameBox.Text;
 
-        RadioButton newsex = (RadioButton)Employeepage.Rows[0].Cells[1].FindControl("RadioButton1");
-        string newsex1 = newsex.Checked ? newsex.Text : ((RadioButton)Employeepage.Rows[0].Cells[1].FindControl("RadioButton2")).Text;
-        string newsex2 = (string)newsex1;
-        TextBox textrs = (TextBox)Employeepage.Rows[0].Cells[2].FindControl("TextBox2");
-        string newlearn = (string)(textrs.Text);
+        RadioButton maleButton = (RadioButton)Employeepage.Rows[0].Cells[1].FindControl("RadioButton1");
+        string newsex = maleButton.Checked ? maleButton.Text : ((RadioButton)Employeepage.Rows[0].Cells[1].FindControl("RadioButton2")).Text;
+        TextBox learnBox = (TextBox)Employeepage.Rows[0].Cells[2].FindControl("TextBox2");
+        string newlearn = learnBox.Text;
 
-        TextBox textrm = (TextBox)Employeepage.Rows[0].Cells[3].FindControl("TextBox3");
-        string newpost = (string)(textrm.Text);
+        TextBox postBox = (TextBox)Employeepage.Rows[0].Cells[3].FindControl("TextBox3");
+        string newpost = postBox.Text;
 
-        TextBox textsx = (TextBox)Employeepage.Rows[0].Cells[5].FindControl("TextBox5");
-        string newjob = (string)(textsx.Text);
+        TextBox jobBox = (TextBox)Employeepage.Rows[0].Cells[5].FindControl("TextBox5");
+        string newjob = jobBox.Text;
 
-        TextBox textlxdh = (TextBox)Employeepage.Rows[0].Cells[6].FindControl("TextBox6");
-        string newtel = (string)(textlxdh.Text);
+        TextBox telBox = (TextBox)Employeepage.Rows[0].Cells[6].FindControl("TextBox6");
+        string newtel = telBox.Text;
 
-        TextBox textlxdz = (TextBox)Employeepage.Rows[0].Cells[7].FindControl("TextBox7");
-        string newaddress = (string)(textlxdz.Text);
+        TextBox addressBox = (TextBox)Employeepage.Rows[0].Cells[7].FindControl("TextBox7");
+        string newaddress = addressBox.Text;
 
-        RadioButton newzz = (RadioButton)Employeepage.Rows[0].Cells[8].FindControl("RadioButton3");
-        string newzz1 = newzz.Checked ? newzz.Text : ((RadioButton)Employeepage.Rows[0].Cells[8].FindControl("RadioButton4")).Text;
-        string newzz2 = (string)newzz1;
+        RadioButton onDutyButton = (RadioButton)Employeepage.Rows[0].Cells[8].FindControl("RadioButton3");
+        string newzz = onDutyButton.Checked ? onDutyButton.Text : ((RadioButton)Employeepage.Rows[0].Cells[8].FindControl("RadioButton4")).Text;
 
         comm.CommandText = "update employee set name=@name,sex=@newsex,learn=@newlearn,post=@newpost,state=@newzz,tel=@newtel,job=@newjob,address=@newaddress where ID=@Label2";
         SqlDataSource1.UpdateCommand = comm.CommandText;
         SqlDataSource1.UpdateParameters.Clear();
         SqlDataSource1.UpdateParameters.Add("name", name);
-        SqlDataSource1.UpdateParameters.Add("newsex", newsex2);
+        SqlDataSource1.UpdateParameters.Add("newsex", newsex);
         SqlDataSource1.UpdateParameters.Add("newlearn", newlearn);
         SqlDataSource1.UpdateParameters.Add("newpost", newpost);
-        SqlDataSource1.UpdateParameters.Add("newzz", newzz2);
+        SqlDataSource1.UpdateParameters.Add("newzz", newzz);
         SqlDataSource1.UpdateParameters.Add("newtel", newtel);
         SqlDataSource1.UpdateParameters.Add("newjob", newjob);
         SqlDataSource1.UpdateParameters.Add("newaddress", newaddress);
