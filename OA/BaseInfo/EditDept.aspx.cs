@@ -56,11 +56,11 @@ public partial class BaseInfo_updateDept : System.Web.UI.Page
         // DataKeyNames="deptID" in the markup.
         cmdDel.Parameters.Add(new SqlParameter("@deptID",
             (int)GridView1.DataKeys[e.RowIndex].Value));
-        int a;
-        try { a = cmdDel.ExecuteNonQuery(); }
+        int deleted;
+        try { deleted = cmdDel.ExecuteNonQuery(); }
         finally { sqlc.Close(); }
         // Zero affected rows is reported as the department still having members.
-        if (a > 0)
+        if (deleted > 0)
         {
             this.Page.RegisterClientScriptBlock("MessageScript", "<Script Language='JavaScript'>alert('删除成功!')</script>");
             PageInitial();

@@ -50,11 +50,11 @@ public partial class BaseInfo_noticeList : System.Web.UI.Page
             SqlCommand cmdDel = new SqlCommand(DeleteCmd, sqlc);
             cmdDel.Parameters.Add(new SqlParameter("@noticeID",
                 (int)DataList1.DataKeys[e.Item.ItemIndex]));
-            int a;
-            try { a = cmdDel.ExecuteNonQuery(); }
+            int deleted;
+            try { deleted = cmdDel.ExecuteNonQuery(); }
             finally { sqlc.Close(); }
             // Zero rows, such as a notice already deleted, rebinds nothing and shows no message.
-            if (a > 0)
+            if (deleted > 0)
             {
                 this.Page.RegisterClientScriptBlock("MessageScript", "<Script Language='JavaScript'>alert('删除成功！')</script>");
                 PageInitial();
